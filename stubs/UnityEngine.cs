@@ -175,6 +175,7 @@ namespace UnityEngine
 		internal static void Resume(IEnumerator routine)
 		{
 			if (!routine.MoveNext()) return;
+			// WaitForSeconds is counted in whole frames; the small margin absorbs float error (0.05f * 60).
 			int frames = routine.Current is WaitForSeconds wait ? (int)Math.Ceiling(wait.seconds / FrameTime - 0.001) : 1;
 			waiting.Add((routine, frameCount + Math.Max(frames, 1)));
 		}
