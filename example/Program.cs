@@ -48,7 +48,7 @@ public class Game
 		manager.scrollgb.AddComponent<tk2dUIScrollableArea>();
 		manager.hairsprite.SetSprite("blank");
 		foreach (string name in DollSprites.Skip(1))
-			Sprite(name).gameObject.SetActive(false);
+			Field<tk2dSprite>(name).gameObject.SetActive(false);
 		manager.closetgm.transform.position = new Vector3(119.9f, -40.3f, -2);
 		manager.scrollgb.transform.position = new Vector3(467, 25, 0);
 	}
@@ -75,7 +75,7 @@ public class Game
 
 	bool Answers(string message) => Button(message).activeSelf && Button(message).GetComponent<BoxCollider>().enabled;
 
-	tk2dSprite Sprite(string name) => (tk2dSprite)typeof(showmanager).GetField(name).GetValue(manager);
+	T Field<T>(string name) => (T)typeof(showmanager).GetField(name).GetValue(manager);
 
 	// Each of these plays one frame and gives null, or says in a line why it can't.
 	public string Press(string message)
@@ -134,11 +134,11 @@ public class Game
 		StringBuilder screen = new StringBuilder();
 		foreach (string name in DollSprites)
 		{
-			tk2dSprite sprite = Sprite(name);
+			tk2dSprite sprite = Field<tk2dSprite>(name);
 			screen.AppendLine(name + ": " + (sprite.gameObject.activeSelf ? sprite.spriteName : "hidden") + " at " + sprite.transform.position);
 		}
 		screen.AppendLine("closet: " + manager.closetgm.transform.position);
-		string panel = string.Join(" ", Panels.Where(name => ((GameObject)typeof(showmanager).GetField(name).GetValue(manager)).activeSelf));
+		string panel = string.Join(" ", Panels.Where(name => Field<GameObject>(name).activeSelf));
 		screen.AppendLine("list: " + manager.scrollgb.transform.position + ", ContentLength "
 			+ manager.scrollgb.GetComponent<tk2dUIScrollableArea>().ContentLength.ToString(CultureInfo.InvariantCulture)
 			+ ", panel " + (panel == "" ? "none" : panel));
