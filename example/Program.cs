@@ -16,6 +16,9 @@ public class Game
 		"Clickheadorna", "replay", "share" };
 	static readonly string[] Panels = { "ghair", "gdress", "gshadow", "gshoes", "gneck", "gbag", "gblusher",
 		"gpupil", "gearing", "gheadorna" };
+	// The goods flags' names without their numbers, each with the panel of Panels that holds its buttons.
+	static readonly string[] Goods = { "ishair", "isdr", "isshadow", "isxie", "isneck", "isbag", "isblusher",
+		"ispupil", "isear", "isheadorna" };
 	static readonly string[] DollSprites = { "hairsprite", "dresssprite", "bagsprite", "earingsprite",
 		"eyeshadowsprite", "pupilsprite", "blushersprite", "headornasprite", "necksprite", "shoesprite" };
 
@@ -92,6 +95,11 @@ public class Game
 	{
 		FieldInfo field = typeof(goodsmanager).GetField(flag, BindingFlags.Public | BindingFlags.Static);
 		if (field == null) return "no goods flag " + flag;
+		// As with press, a goods button answers only while it shows: its panel shows, and the list is slid in
+		// on screen, left of the screen's right edge at world x 320.
+		GameObject panel = Field<GameObject>(Panels[Array.IndexOf(Goods, flag.TrimEnd("0123456789".ToCharArray()))]);
+		if (!panel.activeSelf || manager.scrollgb.transform.position.x >= 320)
+			return flag + ": its button is not on screen";
 		field.SetValue(null, true);
 		Input.Tap(ButtonX, ButtonY);
 		Engine.Frame();

@@ -137,20 +137,20 @@ public class ShowTests
 	}
 
 	[Theory]
-	[InlineData("ishair20", "hairsprite", "hair_20", "(-86, 141.9, -4)", "(0.97, 0.97, 1)")]
-	[InlineData("isdr2", "dresssprite", "dr_2", "(-83.5, -147.5, -3)", "(1.04, 1, 1)")]
-	[InlineData("isbag7", "bagsprite", "bag_7", "(-243.4, -105.2, -3)", "(1, 1, 1)")]
-	[InlineData("isear3", "earingsprite", "ear_3", "(-104.2, 163.3, -5)", "(1.04, 1, 1)")]
-	[InlineData("isshadow5", "eyeshadowsprite", "e_5", "(-106.1, 202.2, -3)", "(1, 1, 1)")]
-	[InlineData("ispupil8", "pupilsprite", "ep_8", "(-106.4, 201.9, -3)", "(1, 1, 1)")]
-	[InlineData("isblusher6", "blushersprite", "red_6", "(-103.7, 170.3, -5)", "(1, 1, 1)")]
-	[InlineData("isheadorna2", "headornasprite", "head_2", "(-78.9, 279.9, -5)", "(1, 1, 1)")]
-	[InlineData("isneck12", "necksprite", "neck_12", "(-99.4, 78.7, -5)", "(1, 1, 1)")]
-	[InlineData("isxie13", "shoesprite", "shoe_13", "(-103.7, -419.4, -3)", "(1, 1, 1)")]
-	public void PickedItemIsWornOnItsOwnSlotAndItsFlagCleared(string flag, string slot, string sprite, string position, string scale)
+	[InlineData("Clickfaxin", "ishair20", "hairsprite", "hair_20", "(-86, 141.9, -4)", "(0.97, 0.97, 1)")]
+	[InlineData("Clickdress", "isdr2", "dresssprite", "dr_2", "(-83.5, -147.5, -3)", "(1.04, 1, 1)")]
+	[InlineData("Clickbag", "isbag7", "bagsprite", "bag_7", "(-243.4, -105.2, -3)", "(1, 1, 1)")]
+	[InlineData("Clickearing", "isear3", "earingsprite", "ear_3", "(-104.2, 163.3, -5)", "(1.04, 1, 1)")]
+	[InlineData("Clickshadow", "isshadow5", "eyeshadowsprite", "e_5", "(-106.1, 202.2, -3)", "(1, 1, 1)")]
+	[InlineData("Clickpupil", "ispupil8", "pupilsprite", "ep_8", "(-106.4, 201.9, -3)", "(1, 1, 1)")]
+	[InlineData("Clickblusher", "isblusher6", "blushersprite", "red_6", "(-103.7, 170.3, -5)", "(1, 1, 1)")]
+	[InlineData("Clickheadorna", "isheadorna2", "headornasprite", "head_2", "(-78.9, 279.9, -5)", "(1, 1, 1)")]
+	[InlineData("Clickneck", "isneck12", "necksprite", "neck_12", "(-99.4, 78.7, -5)", "(1, 1, 1)")]
+	[InlineData("Clickshoes", "isxie13", "shoesprite", "shoe_13", "(-103.7, -419.4, -3)", "(1, 1, 1)")]
+	public void PickedItemIsWornOnItsOwnSlotAndItsFlagCleared(string category, string flag, string slot, string sprite, string position, string scale)
 	{
 		Game game = Started();
-		Play(game, "pick " + flag);
+		Play(game, "press " + category, "pick " + flag);
 		tk2dSprite worn = (tk2dSprite)typeof(showmanager).GetField(slot).GetValue(game.manager);
 
 		Assert.True(worn.gameObject.activeSelf);
@@ -158,6 +158,21 @@ public class ShowTests
 		Assert.Equal(position, worn.transform.position.ToString());
 		Assert.Equal(scale, worn.transform.localScale.ToString());
 		Assert.False((bool)typeof(goodsmanager).GetField(flag).GetValue(null));
+	}
+
+	[Fact]
+	public void PickIsRefusedWhileTheItemsButtonIsNotOnScreen()
+	{
+		Game game = Started();
+		showmanager m = game.manager;
+		Assert.Equal("isdr5: its button is not on screen", game.Command("pick isdr5"));
+		Play(game, "press Clickshoes");
+		Assert.Equal("isdr5: its button is not on screen", game.Command("pick isdr5"));
+		Play(game, "press Clickdress", "tap 100 480");
+		Assert.Equal("isdr5: its button is not on screen", game.Command("pick isdr5"));
+
+		Assert.False(m.dresssprite.gameObject.activeSelf);
+		Assert.False(goodsmanager.isdr5);
 	}
 
 	[Fact]
