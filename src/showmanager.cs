@@ -89,7 +89,6 @@ public class showmanager : MonoBehaviour {
         gearing.SetActive(false);
         gheadorna.SetActive(false);
 
-		ishairpressed= false;
         ishairpressed = false;
         isdresspressed = false;
         isshadowpressed = false;
@@ -2142,7 +2141,6 @@ public class showmanager : MonoBehaviour {
 	{
 		goodsmanager.ishair1=false;
 		goodsmanager.ishair2=false;
-		goodsmanager.ishair3=false;
 		goodsmanager.ishair3=false;
 		goodsmanager.ishair4=false;
 		goodsmanager.ishair5=false;
