@@ -439,7 +439,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ishair1==true)
 			{
             
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_1"); 
+				hairsprite.SetSprite("hair_1"); 
 				hairsprite.transform.position = new Vector3(-107.2f,135.6f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair1 = false;
@@ -447,7 +447,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair2==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_2"); 
+				hairsprite.SetSprite("hair_2"); 
 				hairsprite.transform.position = new Vector3(-120.7f,141.9f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair2 = false;	
@@ -455,7 +455,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair3==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_3"); 
+				hairsprite.SetSprite("hair_3"); 
 				hairsprite.transform.position = new Vector3(-107.1f,264.4f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair3 = false;	
@@ -463,7 +463,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair4==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_4"); 
+				hairsprite.SetSprite("hair_4"); 
 				hairsprite.transform.position = new Vector3(-103.7f,245.5f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair4 = false;	
@@ -471,7 +471,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair5==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_5"); 
+				hairsprite.SetSprite("hair_5"); 
 				hairsprite.transform.position = new Vector3(-107.9f,201.4f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair5 = false;
@@ -479,7 +479,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair6==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_6"); 
+				hairsprite.SetSprite("hair_6"); 
 				hairsprite.transform.position = new Vector3(-106.6f,234.9f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair6 = false;					
@@ -487,7 +487,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair7==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_7"); 
+				hairsprite.SetSprite("hair_7"); 
 				hairsprite.transform.position = new Vector3(-108.1f,222.7f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair7 = false;					
@@ -495,7 +495,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair8==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_8"); 
+				hairsprite.SetSprite("hair_8"); 
 				hairsprite.transform.position = new Vector3(-103.1f,217.1f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair8 = false;			
@@ -503,7 +503,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair9==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_9"); 
+				hairsprite.SetSprite("hair_9"); 
 				hairsprite.transform.position = new Vector3(-106.5f,215.9f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair9 = false;	
@@ -511,7 +511,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair10==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_10"); 
+				hairsprite.SetSprite("hair_10"); 
 				hairsprite.transform.position = new Vector3(-103.4f,243.3f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair10 = false;	
@@ -519,7 +519,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair11==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_11"); 
+				hairsprite.SetSprite("hair_11"); 
 				hairsprite.transform.position = new Vector3(-107.5f,208.3f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair11 = false;	
@@ -527,7 +527,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair12==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_12"); 
+				hairsprite.SetSprite("hair_12"); 
 				hairsprite.transform.position = new Vector3(-106.7f,259.8f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair12 = false;	
@@ -535,7 +535,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair13==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_13"); 
+				hairsprite.SetSprite("hair_13"); 
 				hairsprite.transform.position = new Vector3(-113.9f,264.7f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair13 = false;		
@@ -543,7 +543,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair14==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_14"); 
+				hairsprite.SetSprite("hair_14"); 
 				hairsprite.transform.position = new Vector3(-113.2f,142.9f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair14 = false;	
@@ -551,7 +551,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair15==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_15"); 
+				hairsprite.SetSprite("hair_15"); 
 				hairsprite.transform.position = new Vector3(-107.4f,140.1f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair15 = false;	
@@ -559,7 +559,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair16==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_16"); 
+				hairsprite.SetSprite("hair_16"); 
 				hairsprite.transform.position = new Vector3(-115.8f,152.3f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair16 = false;				
@@ -567,7 +567,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair17==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_17"); 
+				hairsprite.SetSprite("hair_17"); 
 				hairsprite.transform.position = new Vector3(-110.2f,198.1f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair17 = false;
@@ -575,7 +575,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair18==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_18"); 
+				hairsprite.SetSprite("hair_18"); 
 				hairsprite.transform.position = new Vector3(-127f,143.4f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair18 = false;		
@@ -583,7 +583,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair19==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_19"); 
+				hairsprite.SetSprite("hair_19"); 
 				hairsprite.transform.position = new Vector3(-108f,267f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair19 = false;	
@@ -591,7 +591,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair20==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_20"); 
+				hairsprite.SetSprite("hair_20"); 
 				hairsprite.transform.position = new Vector3(-86f,141.9f,-4f);
 				hairsprite.transform.localScale = new Vector3(0.97f,0.97f,1);
 				goodsmanager.ishair20 = false;	
@@ -599,7 +599,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair21==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_21"); 
+				hairsprite.SetSprite("hair_21"); 
 				hairsprite.transform.position = new Vector3(-107.3f,229.4f,-4f);
 				hairsprite.transform.localScale = new Vector3(0.97f,0.97f,0.97f);
 				goodsmanager.ishair21 = false;	
@@ -607,7 +607,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair22==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_22"); 
+				hairsprite.SetSprite("hair_22"); 
 				hairsprite.transform.position = new Vector3(-99.5f,148.6f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair22 = false;	
@@ -615,7 +615,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair23==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_23"); 
+				hairsprite.SetSprite("hair_23"); 
 				hairsprite.transform.position = new Vector3(-88f,124.7f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair23 = false;
@@ -623,7 +623,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair24==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_24"); 
+				hairsprite.SetSprite("hair_24"); 
 				hairsprite.transform.position = new Vector3(-102.3f,223.7f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair24 = false;
@@ -631,7 +631,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair25==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_25"); 
+				hairsprite.SetSprite("hair_25"); 
 				hairsprite.transform.position = new Vector3(-97.3f,223.4f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair25 = false;
@@ -639,7 +639,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair26==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_26"); 
+				hairsprite.SetSprite("hair_26"); 
 				hairsprite.transform.position = new Vector3(-113.4f,141.9f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair26 = false;				
@@ -647,7 +647,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair27==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_27"); 
+				hairsprite.SetSprite("hair_27"); 
 				hairsprite.transform.position = new Vector3(-108.8f,117.6f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair27 = false;	
@@ -655,7 +655,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair28==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_28"); 
+				hairsprite.SetSprite("hair_28"); 
 				hairsprite.transform.position = new Vector3(-110.8f,108.9f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair28 = false;	
@@ -663,7 +663,7 @@ public class showmanager : MonoBehaviour {
 			
 			if(goodsmanager.ishair29==true)
 			{
-				hairsprite.GetComponent<tk2dSprite>().SetSprite("hair_29"); 
+				hairsprite.SetSprite("hair_29"); 
 				hairsprite.transform.position = new Vector3(-72f,136.2f,-4f);
 				hairsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.ishair29 = false;	
@@ -680,7 +680,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr1==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_1"); 
+				dresssprite.SetSprite("dr_1"); 
 				dresssprite.transform.position = new Vector3(-84.5f,-149.1f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr1 = false;
@@ -689,7 +689,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr2==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_2"); 
+				dresssprite.SetSprite("dr_2"); 
 				dresssprite.transform.position = new Vector3(-83.5f,-147.5f,-3f);
 				dresssprite.transform.localScale =new Vector3(1.04f,1f,1);
 				goodsmanager.isdr2 = false;	
@@ -698,7 +698,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr3==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_3"); 
+				dresssprite.SetSprite("dr_3"); 
 				dresssprite.transform.position = new Vector3(-98.1f,-147.9f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr3 = false;	
@@ -707,7 +707,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr4==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_4"); 
+				dresssprite.SetSprite("dr_4"); 
 				dresssprite.transform.position = new Vector3(-85.4f,-130.1f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr4 = false;	
@@ -716,7 +716,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr5==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_5"); 
+				dresssprite.SetSprite("dr_5"); 
 				dresssprite.transform.position = new Vector3(-87.2f,-166.9f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr5 = false;
@@ -725,7 +725,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr6==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_6"); 
+				dresssprite.SetSprite("dr_6"); 
 				dresssprite.transform.position = new Vector3(-80.1f,-30.9f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr6 = false;					
@@ -734,7 +734,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr7==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_7"); 
+				dresssprite.SetSprite("dr_7"); 
 				dresssprite.transform.position = new Vector3(-95.1f,-52.4f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr7 = false;					
@@ -743,7 +743,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr8==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_8"); 
+				dresssprite.SetSprite("dr_8"); 
 				dresssprite.transform.position = new Vector3(-104.1f,-8.6f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr8 = false;			
@@ -752,7 +752,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr9==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_9"); 
+				dresssprite.SetSprite("dr_9"); 
 				dresssprite.transform.position = new Vector3(-110.5f,-21.8f,-3f);
 				dresssprite.transform.localScale =new Vector3(1.025f,1,1);
 				goodsmanager.isdr9 = false;	
@@ -761,7 +761,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr10==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_10"); 
+				dresssprite.SetSprite("dr_10"); 
 				dresssprite.transform.position = new Vector3(-100.9f,-16.1f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr10 = false;	
@@ -771,7 +771,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr11==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_11"); 
+				dresssprite.SetSprite("dr_11"); 
 				dresssprite.transform.position = new Vector3(-88.2f,-48f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr11 = false;
@@ -780,7 +780,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr12==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_12"); 
+				dresssprite.SetSprite("dr_12"); 
 				dresssprite.transform.position = new Vector3(-111.7f,-14.3f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr12 = false;	
@@ -789,7 +789,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr13==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_13"); 
+				dresssprite.SetSprite("dr_13"); 
 				dresssprite.transform.position = new Vector3(-103f,-11.5f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr13 = false;	
@@ -798,7 +798,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr14==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_14"); 
+				dresssprite.SetSprite("dr_14"); 
 				dresssprite.transform.position = new Vector3(-102.6f,-31.2f,-3f);
 				dresssprite.transform.localScale =new Vector3(1.02f,0.98f,1);
 				goodsmanager.isdr14 = false;	
@@ -807,7 +807,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr15==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_15"); 
+				dresssprite.SetSprite("dr_15"); 
 				dresssprite.transform.position = new Vector3(-97f,-25.5f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr15 = false;	
@@ -816,7 +816,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr16==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_16"); 
+				dresssprite.SetSprite("dr_16"); 
 				dresssprite.transform.position = new Vector3(-144.2f,-149.5f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr16 = false;
@@ -825,7 +825,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr17==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_17"); 
+				dresssprite.SetSprite("dr_17"); 
 				dresssprite.transform.position = new Vector3(-88.9f,-171.6f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr17 = false;	
@@ -834,7 +834,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr18==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_18"); 
+				dresssprite.SetSprite("dr_18"); 
 				dresssprite.transform.position = new Vector3(-107.4f,-170.2f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr18 = false;	
@@ -843,7 +843,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr19==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_19"); 
+				dresssprite.SetSprite("dr_19"); 
 				dresssprite.transform.position = new Vector3(-40.1f,-153.6f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr19 = false;
@@ -852,7 +852,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr20==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_20"); 
+				dresssprite.SetSprite("dr_20"); 
 				dresssprite.transform.position = new Vector3(-116.7f,-174.8f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr20 = false;
@@ -861,7 +861,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr21==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_21"); 
+				dresssprite.SetSprite("dr_21"); 
 				dresssprite.transform.position = new Vector3(-49.8f,-133.1f,-3f);
 				dresssprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isdr21 = false;		
@@ -870,7 +870,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr22==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_22"); 
+				dresssprite.SetSprite("dr_22"); 
 				dresssprite.transform.position = new Vector3(-44.4f,-156.4f,-3f);
 				dresssprite.transform.localScale =new Vector3(1.05f,1f,1);
 				goodsmanager.isdr22 = false;	
@@ -879,7 +879,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr23==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_23"); 
+				dresssprite.SetSprite("dr_23"); 
 				dresssprite.transform.position = new Vector3(-99.8f,-141.4f,-3f);
 				dresssprite.transform.localScale =new Vector3(1f,1f,1);
 				goodsmanager.isdr23 = false;	
@@ -888,7 +888,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isdr24==true)
 			{
 				dresssprite.gameObject.SetActive(true);
-				dresssprite.GetComponent<tk2dSprite>().SetSprite("dr_24"); 
+				dresssprite.SetSprite("dr_24"); 
 				dresssprite.transform.position = new Vector3(-151.9f,-133f,-3f);
 				dresssprite.transform.localScale =new Vector3(1f,1f,1);
 				goodsmanager.isdr24 = false;	
@@ -900,7 +900,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag1==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_1"); 
+				bagsprite.SetSprite("bag_1"); 
 				bagsprite.transform.position = new Vector3(-227.6f,-109f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag1 = false;
@@ -909,7 +909,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag2==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_2"); 
+				bagsprite.SetSprite("bag_2"); 
 				bagsprite.transform.position = new Vector3(-234.7f,-116.1f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag2 = false;	
@@ -918,7 +918,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag3==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_3"); 
+				bagsprite.SetSprite("bag_3"); 
 				bagsprite.transform.position = new Vector3(-235.3f,-104.2f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag3 = false;	
@@ -927,7 +927,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag4==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_4"); 
+				bagsprite.SetSprite("bag_4"); 
 				bagsprite.transform.position = new Vector3(-231.3f,-99.8f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag4 = false;	
@@ -936,7 +936,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag5==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_5"); 
+				bagsprite.SetSprite("bag_5"); 
 				bagsprite.transform.position = new Vector3(-225.7f,-110f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag5 = false;
@@ -945,7 +945,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag6==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_6"); 
+				bagsprite.SetSprite("bag_6"); 
 				bagsprite.transform.position = new Vector3(-229.1f,-103.9f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag6 = false;					
@@ -954,7 +954,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag7==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_7"); 
+				bagsprite.SetSprite("bag_7"); 
 				bagsprite.transform.position = new Vector3(-243.4f,-105.2f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag7 = false;					
@@ -963,7 +963,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag8==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_8"); 
+				bagsprite.SetSprite("bag_8"); 
 				bagsprite.transform.position = new Vector3(-221.2f,-110.1f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag8 = false;			
@@ -972,7 +972,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag9==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_9"); 
+				bagsprite.SetSprite("bag_9"); 
 				bagsprite.transform.position = new Vector3(-216.7f,-113f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag9 = false;	
@@ -981,7 +981,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag10==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_10"); 
+				bagsprite.SetSprite("bag_10"); 
 				bagsprite.transform.position = new Vector3(-235.4f,-99.4f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag10 = false;	
@@ -990,7 +990,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag11==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_11"); 
+				bagsprite.SetSprite("bag_11"); 
 				bagsprite.transform.position = new Vector3(-242.9f,-116f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag11 = false;	
@@ -999,7 +999,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag12==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_12"); 
+				bagsprite.SetSprite("bag_12"); 
 				bagsprite.transform.position = new Vector3(-227.4f,-110.4f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag12 = false;				
@@ -1008,7 +1008,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isbag13==true)
 			{
 				bagsprite.gameObject.SetActive(true);
-				bagsprite.GetComponent<tk2dSprite>().SetSprite("bag_13"); 
+				bagsprite.SetSprite("bag_13"); 
 				bagsprite.transform.position = new Vector3(-236.5f,-103.3f,-3f);
 				bagsprite.transform.localScale =new Vector3(1,1,1);
 				goodsmanager.isbag13 = false;
@@ -1020,7 +1020,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear1==true)
 			{
 				    earingsprite.gameObject.SetActive(true);
-					 earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_1"); 
+					 earingsprite.SetSprite("ear_1"); 
 					 earingsprite.transform.position = new Vector3(-104f,161f,-5f);
 					 earingsprite.transform.localScale =new Vector3(1.03f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1030,7 +1030,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear2==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_2"); 
+					earingsprite.SetSprite("ear_2"); 
 					earingsprite.transform.position = new Vector3(-104.4f,164.5f,-5f);
 					 earingsprite.transform.localScale =new Vector3(1.03f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1040,7 +1040,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear3==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_3"); 
+					earingsprite.SetSprite("ear_3"); 
 					earingsprite.transform.position = new Vector3(-104.2f,163.3f,-5f);
 						earingsprite.transform.localScale =new Vector3(1.04f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1050,7 +1050,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear4==true)
 			{
 				earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_4"); 
+					earingsprite.SetSprite("ear_4"); 
 					earingsprite.transform.position = new Vector3(-104f,163.8f,-5f);
 						earingsprite.transform.localScale =new Vector3(1.04f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1060,7 +1060,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear5==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_5"); 
+					earingsprite.SetSprite("ear_5"); 
 					earingsprite.transform.position = new Vector3(-104.3f,171.2f,-5f);
 						earingsprite.transform.localScale =new Vector3(1.04f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1070,7 +1070,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear6==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_6"); 
+					earingsprite.SetSprite("ear_6"); 
 					earingsprite.transform.position = new Vector3(-104.3f,178.2f,-5f);
 						earingsprite.transform.localScale =new Vector3(1.04f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1080,7 +1080,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear7==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_7"); 
+					earingsprite.SetSprite("ear_7"); 
 					earingsprite.transform.position = new Vector3(-103.9f,160.9f,-5f);
 						earingsprite.transform.localScale =new Vector3(1.04f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1090,7 +1090,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear8==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_8"); 
+					earingsprite.SetSprite("ear_8"); 
 					earingsprite.transform.position = new Vector3(-104f,167.3f,-5f);
 						earingsprite.transform.localScale =new Vector3(1,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1100,7 +1100,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear9==true)
 			{
 				earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_9"); 
+					earingsprite.SetSprite("ear_9"); 
 					earingsprite.transform.position = new Vector3(-105.2f,155.4f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1110,7 +1110,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear10==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_10"); 
+					earingsprite.SetSprite("ear_10"); 
 					earingsprite.transform.position = new Vector3(-103.6f,172.5f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1120,7 +1120,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear11==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_11");
+					earingsprite.SetSprite("ear_11");
 						earingsprite.transform.position = new Vector3(-104f,174f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1130,7 +1130,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear12==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_12"); 
+					earingsprite.SetSprite("ear_12"); 
 					earingsprite.transform.position = new Vector3(-104.3f,170f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1140,7 +1140,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear13==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_13"); 
+					earingsprite.SetSprite("ear_13"); 
 					earingsprite.transform.position = new Vector3(-104.3f,168.4f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1150,7 +1150,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear14==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_14"); 
+					earingsprite.SetSprite("ear_14"); 
 					earingsprite.transform.position = new Vector3(-104.6f,169.3f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1160,7 +1160,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear15==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_15"); 
+					earingsprite.SetSprite("ear_15"); 
 					earingsprite.transform.position = new Vector3(-104.6f,169.3f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1170,7 +1170,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear16==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_16"); 
+					earingsprite.SetSprite("ear_16"); 
 					earingsprite.transform.position = new Vector3(-104.9f,167.6f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1180,7 +1180,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear17==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_17"); 
+					earingsprite.SetSprite("ear_17"); 
 					earingsprite.transform.position = new Vector3(-104.9f,167.6f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1190,7 +1190,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear18==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_18"); 
+					earingsprite.SetSprite("ear_18"); 
 					earingsprite.transform.position = new Vector3(-103.6f,161.9f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1200,7 +1200,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear19==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_19"); 
+					earingsprite.SetSprite("ear_19"); 
 					earingsprite.transform.position = new Vector3(-103.9f,159.8f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1210,7 +1210,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear20==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_20"); 
+					earingsprite.SetSprite("ear_20"); 
 					earingsprite.transform.position = new Vector3(-103.7f,172.6f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1220,7 +1220,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear21==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_21"); 
+					earingsprite.SetSprite("ear_21"); 
 					earingsprite.transform.position = new Vector3(-105.3f,164.3f,-5f);
 					earingsprite.transform.localScale =new Vector3(1.02f,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,3);
@@ -1230,7 +1230,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear22==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_22"); 
+					earingsprite.SetSprite("ear_22"); 
 					earingsprite.transform.position = new Vector3(-102.9f,160.8f,-5f);
 					earingsprite.transform.localScale =new Vector3(1,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1240,7 +1240,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear23==true)
 			{
 				earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_23"); 
+					earingsprite.SetSprite("ear_23"); 
 					earingsprite.transform.position = new Vector3(-105.9f,175.3f,-5f);
 					earingsprite.transform.localScale =new Vector3(1,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1250,7 +1250,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear24==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_24"); 
+					earingsprite.SetSprite("ear_24"); 
 					earingsprite.transform.position = new Vector3(-105.5f,166.6f,-5f);
 					earingsprite.transform.localScale =new Vector3(1,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1260,7 +1260,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isear25==true)
 			{
 					earingsprite.gameObject.SetActive(true);
-					earingsprite.GetComponent<tk2dSprite>().SetSprite("ear_25"); 
+					earingsprite.SetSprite("ear_25"); 
 					earingsprite.transform.position = new Vector3(-104.6f,166.6f,-5f);
 					earingsprite.transform.localScale =new Vector3(1,1,1);
 					 earingsprite.transform.eulerAngles =new Vector3(0,0,0);
@@ -1272,7 +1272,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow1==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true); 
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_1"); 
+				eyeshadowsprite.SetSprite("e_1"); 
 				eyeshadowsprite.transform.position = new Vector3(-105.3f,201.9f,-3f);
 				goodsmanager.isshadow1 = false;		
 			}
@@ -1280,7 +1280,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow2==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_2"); 
+				eyeshadowsprite.SetSprite("e_2"); 
 				eyeshadowsprite.transform.position = new Vector3(-105.3f,201.9f,-3f);
 				goodsmanager.isshadow2 = false;		
 			}
@@ -1288,7 +1288,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow3==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_3"); 
+				eyeshadowsprite.SetSprite("e_3"); 
 				eyeshadowsprite.transform.position = new Vector3(-105.3f,201.9f,-3f);
 				goodsmanager.isshadow3 = false;	
 			}
@@ -1296,7 +1296,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow4==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_4"); 
+				eyeshadowsprite.SetSprite("e_4"); 
 				eyeshadowsprite.transform.position = new Vector3(-105.3f,201.9f,-3f);
 				goodsmanager.isshadow4 = false;	
 			}
@@ -1304,7 +1304,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow5==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_5"); 
+				eyeshadowsprite.SetSprite("e_5"); 
 				eyeshadowsprite.transform.position = new Vector3(-106.1f,202.2f,-3f);
 				goodsmanager.isshadow5 = false;
 			}
@@ -1312,7 +1312,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow6==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_6"); 
+				eyeshadowsprite.SetSprite("e_6"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow6 = false;	
 			}
@@ -1320,7 +1320,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow7==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_7"); 
+				eyeshadowsprite.SetSprite("e_7"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow7 = false;	
 			}
@@ -1328,7 +1328,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow8==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_8"); 
+				eyeshadowsprite.SetSprite("e_8"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow8 = false;
 			}
@@ -1336,7 +1336,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow9==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_9"); 
+				eyeshadowsprite.SetSprite("e_9"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow9 = false;	
 			}
@@ -1344,7 +1344,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow10==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_10"); 
+				eyeshadowsprite.SetSprite("e_10"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow10 = false;	
 			}
@@ -1352,7 +1352,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow11==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_11"); 
+				eyeshadowsprite.SetSprite("e_11"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow11 = false;
 			}
@@ -1360,7 +1360,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow12==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_12"); 
+				eyeshadowsprite.SetSprite("e_12"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow12 = false;
 			}
@@ -1368,7 +1368,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow13==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_13"); 
+				eyeshadowsprite.SetSprite("e_13"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow13 = false;
 			}
@@ -1376,7 +1376,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isshadow14==true)
 			{
 				eyeshadowsprite.gameObject.SetActive(true);
-				eyeshadowsprite.GetComponent<tk2dSprite>().SetSprite("e_14"); 
+				eyeshadowsprite.SetSprite("e_14"); 
 				eyeshadowsprite.transform.position = new Vector3(-106f,202.2f,-3f);
 				goodsmanager.isshadow14 = false;		
 			}
@@ -1385,7 +1385,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil1==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_1"); 
+				pupilsprite.SetSprite("ep_1"); 
 				pupilsprite.transform.position = new Vector3(-105.5f,201.9f,-3f);
 				goodsmanager.ispupil1 = false;
 			}
@@ -1393,7 +1393,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil2==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_2"); 
+				pupilsprite.SetSprite("ep_2"); 
 				pupilsprite.transform.position = new Vector3(-105.5f,201.9f,-3f);
 				goodsmanager.ispupil2 = false;
 			}
@@ -1401,7 +1401,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil3==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_3"); 
+				pupilsprite.SetSprite("ep_3"); 
 				pupilsprite.transform.position = new Vector3(-105.5f,201.9f,-3f);
 				goodsmanager.ispupil3 = false;
 			}
@@ -1409,7 +1409,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil4==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_4"); 
+				pupilsprite.SetSprite("ep_4"); 
 				pupilsprite.transform.position = new Vector3(-105.5f,201.9f,-3f);
 				goodsmanager.ispupil4 = false;
 			}
@@ -1417,7 +1417,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil5==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_5"); 
+				pupilsprite.SetSprite("ep_5"); 
 				pupilsprite.transform.position = new Vector3(-105.5f,201.9f,-3f);
 				goodsmanager.ispupil5 = false;
 			}
@@ -1425,7 +1425,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil6==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_6"); 
+				pupilsprite.SetSprite("ep_6"); 
 				pupilsprite.transform.position = new Vector3(-105.5f,201.9f,-3f);
 				goodsmanager.ispupil6 = false;
 			}
@@ -1433,7 +1433,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil7==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_7"); 
+				pupilsprite.SetSprite("ep_7"); 
 				pupilsprite.transform.position = new Vector3(-105.5f,201.9f,-3f);
 				goodsmanager.ispupil7 = false;
 			}
@@ -1441,7 +1441,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil8==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_8"); 
+				pupilsprite.SetSprite("ep_8"); 
 				pupilsprite.transform.position = new Vector3(-106.4f,201.9f,-3f);
 				goodsmanager.ispupil8 = false;
 			}
@@ -1449,7 +1449,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil9==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_9"); 
+				pupilsprite.SetSprite("ep_9"); 
 				pupilsprite.transform.position = new Vector3(-105.2f,202.2f,-3f);
 				goodsmanager.ispupil9 = false;
 			}
@@ -1457,7 +1457,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.ispupil10==true)
 			{
 				pupilsprite.gameObject.SetActive(true);
-				pupilsprite.GetComponent<tk2dSprite>().SetSprite("ep_10"); 
+				pupilsprite.SetSprite("ep_10"); 
 				pupilsprite.transform.position = new Vector3(-105.2f,202.2f,-3f);
 				goodsmanager.ispupil10 = false;
 			}
@@ -1466,7 +1466,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isblusher1==true)
 			{
 				blushersprite.gameObject.SetActive(true);
-				blushersprite.GetComponent<tk2dSprite>().SetSprite("red_1"); 
+				blushersprite.SetSprite("red_1"); 
 				blushersprite.transform.position = new Vector3(-103.7f,170.3f,-3f);
 				goodsmanager.isblusher1 = false;
 			}
@@ -1474,7 +1474,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isblusher2==true)
 			{
 				blushersprite.gameObject.SetActive(true);
-				blushersprite.GetComponent<tk2dSprite>().SetSprite("red_2"); 
+				blushersprite.SetSprite("red_2"); 
 				blushersprite.transform.position = new Vector3(-103.7f,170.3f,-3f);
 				goodsmanager.isblusher2 = false;
 			}
@@ -1482,7 +1482,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isblusher3==true)
 			{
 				blushersprite.gameObject.SetActive(true);
-				blushersprite.GetComponent<tk2dSprite>().SetSprite("red_3"); 
+				blushersprite.SetSprite("red_3"); 
 				blushersprite.transform.position = new Vector3(-103.7f,170.3f,-3f);
 				goodsmanager.isblusher3 = false;
 			}
@@ -1490,7 +1490,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isblusher4==true)
 			{
 				blushersprite.gameObject.SetActive(true);
-				blushersprite.GetComponent<tk2dSprite>().SetSprite("red_4"); 
+				blushersprite.SetSprite("red_4"); 
 				blushersprite.transform.position = new Vector3(-103.7f,170.3f,-3f);
 				goodsmanager.isblusher4 = false;
 			}
@@ -1498,7 +1498,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isblusher5==true)
 			{
 				blushersprite.gameObject.SetActive(true);
-				blushersprite.GetComponent<tk2dSprite>().SetSprite("red_5"); 
+				blushersprite.SetSprite("red_5"); 
 				blushersprite.transform.position = new Vector3(-103.7f,170.3f,-3f);
 				goodsmanager.isblusher5 = false;
 			}
@@ -1506,7 +1506,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isblusher6==true)
 			{
 				blushersprite.gameObject.SetActive(true);
-				blushersprite.GetComponent<tk2dSprite>().SetSprite("red_6"); 
+				blushersprite.SetSprite("red_6"); 
 				blushersprite.transform.position = new Vector3(-103.7f,170.3f,-5f);
 				goodsmanager.isblusher6 = false;
 			}
@@ -1516,7 +1516,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna1==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_1"); 
+				headornasprite.SetSprite("head_1"); 
 				headornasprite.transform.position = new Vector3(-103.6f,283.2f,-5f);
 				goodsmanager.isheadorna1 = false;
 			}
@@ -1524,7 +1524,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna2==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_2"); 
+				headornasprite.SetSprite("head_2"); 
 				headornasprite.transform.position = new Vector3(-78.9f,279.9f,-5f);
 				goodsmanager.isheadorna2 = false;
 			}
@@ -1532,7 +1532,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna3==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_3"); 
+				headornasprite.SetSprite("head_3"); 
 				headornasprite.transform.position = new Vector3(-100.9f,283f,-5f);
 				goodsmanager.isheadorna3 = false;
 			}
@@ -1540,7 +1540,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna4==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_4"); 
+				headornasprite.SetSprite("head_4"); 
 				headornasprite.transform.position = new Vector3(-105.2f,278.1f,-5f);
 				goodsmanager.isheadorna4 = false;
 			}
@@ -1548,7 +1548,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna5==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_5"); 
+				headornasprite.SetSprite("head_5"); 
 				headornasprite.transform.position = new Vector3(-104.6f,284.1f,-5f);
 				goodsmanager.isheadorna5 = false;
 			}
@@ -1556,7 +1556,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna6==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_6"); 
+				headornasprite.SetSprite("head_6"); 
 				headornasprite.transform.position = new Vector3(-104f,281.9f,-5f);
 				goodsmanager.isheadorna6 = false;
 			}
@@ -1564,7 +1564,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna7==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_7"); 
+				headornasprite.SetSprite("head_7"); 
 				headornasprite.transform.position = new Vector3(-127.2f,259.5f,-5f);
 				goodsmanager.isheadorna7 = false;
 			}
@@ -1572,7 +1572,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna8==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_8"); 
+				headornasprite.SetSprite("head_8"); 
 				headornasprite.transform.position = new Vector3(-108.1f,249.3f,-5f);
 				goodsmanager.isheadorna8 = false;
 			}
@@ -1580,7 +1580,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna9==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_9");
+				headornasprite.SetSprite("head_9");
 				headornasprite.transform.position = new Vector3(-104.8f,256.7f,-5f); 
 				goodsmanager.isheadorna9 = false;
 			}
@@ -1588,7 +1588,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna10==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_10"); 
+				headornasprite.SetSprite("head_10"); 
 				headornasprite.transform.position = new Vector3(-104.8f,256.7f,-5f);
 				goodsmanager.isheadorna10 = false;
 			}
@@ -1596,7 +1596,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna11==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_11"); 
+				headornasprite.SetSprite("head_11"); 
 				headornasprite.transform.position = new Vector3(-107.3f,266.1f,-5f);
 				goodsmanager.isheadorna11 = false;
 			}
@@ -1604,7 +1604,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna12==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_12"); 
+				headornasprite.SetSprite("head_12"); 
 				headornasprite.transform.position = new Vector3(-106.4f,278.7f,-5f);
 				goodsmanager.isheadorna12 = false;
 			}
@@ -1612,7 +1612,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna13==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_13"); 
+				headornasprite.SetSprite("head_13"); 
 				headornasprite.transform.position = new Vector3(-105.7f,258.3f,-5f);
 				goodsmanager.isheadorna13 = false;
 			}
@@ -1620,7 +1620,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna14==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_14"); 
+				headornasprite.SetSprite("head_14"); 
 				headornasprite.transform.position = new Vector3(-109.5f,268.8f,-5f);
 				goodsmanager.isheadorna14 = false;
 			}
@@ -1628,7 +1628,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna15==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_15"); 
+				headornasprite.SetSprite("head_15"); 
 				headornasprite.transform.position = new Vector3(-115.7f,255.7f,-5f);
 				goodsmanager.isheadorna15 = false;
 			}
@@ -1636,7 +1636,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna16==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_16"); 
+				headornasprite.SetSprite("head_16"); 
 				headornasprite.transform.position = new Vector3(-80.4f,256.3f,-5f);
 				goodsmanager.isheadorna16 = false;
 			}
@@ -1644,7 +1644,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna17==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_17"); 
+				headornasprite.SetSprite("head_17"); 
 				headornasprite.transform.position = new Vector3(-102.2f,268.4f,-5f);
 				goodsmanager.isheadorna17 = false;
 			}
@@ -1652,7 +1652,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna18==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_18"); 
+				headornasprite.SetSprite("head_18"); 
 				headornasprite.transform.position = new Vector3(-116.6f,243.4f,-5f);
 				goodsmanager.isheadorna18 = false;
 			}
@@ -1660,7 +1660,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna19==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_19"); 
+				headornasprite.SetSprite("head_19"); 
 				headornasprite.transform.position = new Vector3(-113.8f,257.6f,-5f);
 				goodsmanager.isheadorna19 = false;
 			}
@@ -1668,7 +1668,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna20==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_20"); 
+				headornasprite.SetSprite("head_20"); 
 				headornasprite.transform.position = new Vector3(-109.8f,276.5f,-5f);
 				goodsmanager.isheadorna20 = false;
 			}
@@ -1676,7 +1676,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna21==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_21"); 
+				headornasprite.SetSprite("head_21"); 
 				headornasprite.transform.position = new Vector3(-103.7f,260.2f,-5f);
 				goodsmanager.isheadorna21 = false;
 			}
@@ -1684,7 +1684,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna22==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_22"); 
+				headornasprite.SetSprite("head_22"); 
 				headornasprite.transform.position = new Vector3(-103.7f,260.2f,-5f);
 				goodsmanager.isheadorna22 = false;
 			}
@@ -1692,7 +1692,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna23==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_23"); 
+				headornasprite.SetSprite("head_23"); 
 				headornasprite.transform.position = new Vector3(-105.7f,252.9f,-5f);
 				goodsmanager.isheadorna23 = false;
 			}
@@ -1700,7 +1700,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna24==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_24"); 
+				headornasprite.SetSprite("head_24"); 
 				headornasprite.transform.position = new Vector3(-114.4f,266.8f,-5f);
 				goodsmanager.isheadorna24 = false;
 			}
@@ -1708,7 +1708,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna25==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_25"); 
+				headornasprite.SetSprite("head_25"); 
 				headornasprite.transform.position = new Vector3(-99.7f,272.1f,-5f);
 				goodsmanager.isheadorna25 = false;
 			}
@@ -1716,7 +1716,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna26==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_26"); 
+				headornasprite.SetSprite("head_26"); 
 				headornasprite.transform.position = new Vector3(-98.4f,294.5f,-5f);
 				goodsmanager.isheadorna26 = false;
 			}
@@ -1724,7 +1724,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna27==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_27"); 
+				headornasprite.SetSprite("head_27"); 
 				headornasprite.transform.position = new Vector3(-110.2f,273.3f,-5f);
 				goodsmanager.isheadorna27 = false;
 			}
@@ -1732,7 +1732,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna28==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_28"); 
+				headornasprite.SetSprite("head_28"); 
 				headornasprite.transform.position = new Vector3(-123.2f,231.5f,-5f);
 				goodsmanager.isheadorna28 = false;
 			}
@@ -1740,7 +1740,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna29==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_29"); 
+				headornasprite.SetSprite("head_29"); 
 				headornasprite.transform.position = new Vector3(-94.8f,267.9f,-5f);
 				goodsmanager.isheadorna29 = false;
 			}
@@ -1748,7 +1748,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna30==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_30"); 
+				headornasprite.SetSprite("head_30"); 
 				headornasprite.transform.position = new Vector3(-91.4f,262.4f,-5f);
 				goodsmanager.isheadorna30 = false;
 			}
@@ -1756,7 +1756,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isheadorna31==true)
 			{
 				headornasprite.gameObject.SetActive(true);
-				headornasprite.GetComponent<tk2dSprite>().SetSprite("head_31"); 
+				headornasprite.SetSprite("head_31"); 
 				headornasprite.transform.position = new Vector3(-121.4f,271.2f,-5f);
 				goodsmanager.isheadorna31 = false;
 			}
@@ -1766,7 +1766,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck1==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_1"); 
+				necksprite.SetSprite("neck_1"); 
 				necksprite.transform.position = new Vector3(-101.5f,124.3f,-5f);
 				goodsmanager.isneck1 = false;
 			}
@@ -1774,7 +1774,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck2==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_2"); 
+				necksprite.SetSprite("neck_2"); 
 				necksprite.transform.position = new Vector3(-100.6f,111.9f,-5f);
 				goodsmanager.isneck2 = false;
 			}
@@ -1782,7 +1782,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck3==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_3"); 
+				necksprite.SetSprite("neck_3"); 
 				necksprite.transform.position = new Vector3(-101.4f,109.6f,-5f);
 				goodsmanager.isneck3 = false;
 			}
@@ -1790,7 +1790,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck4==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_4"); 
+				necksprite.SetSprite("neck_4"); 
 				necksprite.transform.position = new Vector3(-99.2f,121.7f,-5f);
 				goodsmanager.isneck4 = false;
 			}
@@ -1798,7 +1798,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck5==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_5"); 
+				necksprite.SetSprite("neck_5"); 
 				necksprite.transform.position = new Vector3(-97.8f,100.5f,-5f);
 				goodsmanager.isneck5 = false;
 			}
@@ -1806,7 +1806,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck6==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_6"); 
+				necksprite.SetSprite("neck_6"); 
 				necksprite.transform.position = new Vector3(-99.7f,121.8f,-5f);
 				goodsmanager.isneck6 = false;
 			}
@@ -1814,7 +1814,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck7==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_7"); 
+				necksprite.SetSprite("neck_7"); 
 				necksprite.transform.position = new Vector3(-102.3f,118.7f,-5f);
 				goodsmanager.isneck7 = false;
 			}
@@ -1822,7 +1822,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck8==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_8"); 
+				necksprite.SetSprite("neck_8"); 
 				necksprite.transform.position = new Vector3(-105.1f,93.9f,-5f);
 				goodsmanager.isneck8 = false;
 			}
@@ -1830,7 +1830,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck9==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_9"); 
+				necksprite.SetSprite("neck_9"); 
 				necksprite.transform.position = new Vector3(-100.8f,102.5f,-5f);
 				goodsmanager.isneck9 = false;
 			}
@@ -1838,7 +1838,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck10==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_10"); 
+				necksprite.SetSprite("neck_10"); 
 				necksprite.transform.position = new Vector3(-104.6f,133.2f,-5f);
 				goodsmanager.isneck10 = false;
 			}
@@ -1846,7 +1846,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck11==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_11"); 
+				necksprite.SetSprite("neck_11"); 
 				necksprite.transform.position = new Vector3(-101.5f,126.4f,-5f);
 				goodsmanager.isneck11 = false;
 			}
@@ -1854,7 +1854,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck12==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_12"); 
+				necksprite.SetSprite("neck_12"); 
 				necksprite.transform.position = new Vector3(-99.4f,78.7f,-5f);
 				goodsmanager.isneck12 = false;
 			}
@@ -1862,7 +1862,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck13==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_13"); 
+				necksprite.SetSprite("neck_13"); 
 				necksprite.transform.position = new Vector3(-99.9f,107.2f,-5f);
 				goodsmanager.isneck13 = false;
 			}
@@ -1870,7 +1870,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck14==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_14"); 
+				necksprite.SetSprite("neck_14"); 
 				necksprite.transform.position = new Vector3(-99.1f,116.9f,-5f);
 				goodsmanager.isneck14 = false;
 			}
@@ -1878,7 +1878,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck15==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_15"); 
+				necksprite.SetSprite("neck_15"); 
 				necksprite.transform.position = new Vector3(-98.2f,108.2f,-5f);
 				goodsmanager.isneck15 = false;
 			}
@@ -1886,7 +1886,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck16==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_16"); 
+				necksprite.SetSprite("neck_16"); 
 				necksprite.transform.position = new Vector3(-93.8f,90.8f,-5f);
 				goodsmanager.isneck16 = false;
 			}
@@ -1894,7 +1894,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck17==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_17"); 
+				necksprite.SetSprite("neck_17"); 
 				necksprite.transform.position = new Vector3(-100.5f,123.4f,-5f);
 				goodsmanager.isneck17 = false;
 			}
@@ -1902,7 +1902,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck18==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_18"); 
+				necksprite.SetSprite("neck_18"); 
 				necksprite.transform.position = new Vector3(-101.2f,112f,-5f);
 				goodsmanager.isneck18 = false;
 			}
@@ -1910,7 +1910,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck19==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_19"); 
+				necksprite.SetSprite("neck_19"); 
 				necksprite.transform.position = new Vector3(-100.5f,128f,-5f);
 				goodsmanager.isneck19 = false;
 			}
@@ -1918,7 +1918,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck20==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_20"); 
+				necksprite.SetSprite("neck_20"); 
 				necksprite.transform.position = new Vector3(-101.5f,125.9f,-5f);
 				goodsmanager.isneck20 = false;
 			}
@@ -1926,7 +1926,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck21==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_21"); 
+				necksprite.SetSprite("neck_21"); 
 				necksprite.transform.position = new Vector3(-98.3f,106.5f,-5f);
 				goodsmanager.isneck21 = false;
 			}
@@ -1934,7 +1934,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck22==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_22"); 
+				necksprite.SetSprite("neck_22"); 
 				necksprite.transform.position = new Vector3(-100f,97.9f,-5f);
 				goodsmanager.isneck22 = false;
 			}
@@ -1942,7 +1942,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isneck23==true)
 			{
 				necksprite.gameObject.SetActive(true);
-				necksprite.GetComponent<tk2dSprite>().SetSprite("neck_23"); 
+				necksprite.SetSprite("neck_23"); 
 				necksprite.transform.position = new Vector3(-101f,120f,-5f);
 				goodsmanager.isneck23 = false;
 			}
@@ -1953,7 +1953,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie1==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_1"); 
+				shoesprite.SetSprite("shoe_1"); 
 				shoesprite.transform.position = new Vector3(-109.1f,-397.6f,-3f);
 				goodsmanager.isxie1 = false;
 			}
@@ -1961,7 +1961,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie2==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_2"); 
+				shoesprite.SetSprite("shoe_2"); 
 				shoesprite.transform.position = new Vector3(-105.7f,-403.3f,-3f);
 				goodsmanager.isxie2 = false;
 			}
@@ -1969,7 +1969,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie3==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_3"); 
+				shoesprite.SetSprite("shoe_3"); 
 				shoesprite.transform.position = new Vector3(-104.7f,-397.3f,-3f);
 				goodsmanager.isxie3 = false;
 			}
@@ -1977,7 +1977,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie4==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_4"); 
+				shoesprite.SetSprite("shoe_4"); 
 				shoesprite.transform.position = new Vector3(-104.7f,-397.3f,-3f);
 				goodsmanager.isxie4 = false;
 			}	
@@ -1985,7 +1985,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie5==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_5"); 
+				shoesprite.SetSprite("shoe_5"); 
 				shoesprite.transform.position = new Vector3(-104.7f,-406.7f,-3f);
 				goodsmanager.isxie5 = false;
 			}
@@ -1993,7 +1993,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie6==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_6"); 
+				shoesprite.SetSprite("shoe_6"); 
 				shoesprite.transform.position = new Vector3(-105.2f,-403.4f,-3f);
 				goodsmanager.isxie6 = false;
 			}
@@ -2001,7 +2001,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie7==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_7"); 
+				shoesprite.SetSprite("shoe_7"); 
 				shoesprite.transform.position = new Vector3(-105.2f,-403.4f,-3f);
 				goodsmanager.isxie7 = false;
 			}
@@ -2009,7 +2009,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie8==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_8"); 
+				shoesprite.SetSprite("shoe_8"); 
 				shoesprite.transform.position = new Vector3(-103f,-406.7f,-3f);
 				goodsmanager.isxie8 = false;
 			}
@@ -2017,7 +2017,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie9==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_9"); 
+				shoesprite.SetSprite("shoe_9"); 
 				shoesprite.transform.position = new Vector3(-105.6f,-405f,-3f);
 				goodsmanager.isxie9 = false;
 			}
@@ -2025,7 +2025,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie10==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_10"); 
+				shoesprite.SetSprite("shoe_10"); 
 				shoesprite.transform.position = new Vector3(-104.7f,-416.3f,-3f);
 				goodsmanager.isxie10 = false;
 			}
@@ -2033,7 +2033,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie11==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_11"); 
+				shoesprite.SetSprite("shoe_11"); 
 				shoesprite.transform.position = new Vector3(-105.6f,-417.7f,-3f);
 				goodsmanager.isxie11 = false;
 			}
@@ -2041,7 +2041,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie12==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_12"); 
+				shoesprite.SetSprite("shoe_12"); 
 				shoesprite.transform.position = new Vector3(-105.3f,-417.5f,-3f);
 				goodsmanager.isxie12 = false;
 			}
@@ -2049,7 +2049,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie13==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_13"); 
+				shoesprite.SetSprite("shoe_13"); 
 				shoesprite.transform.position = new Vector3(-103.7f,-419.4f,-3f);
 				goodsmanager.isxie13 = false;
 			}
@@ -2057,7 +2057,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie14==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_14"); 
+				shoesprite.SetSprite("shoe_14"); 
 				shoesprite.transform.position = new Vector3(-104.9f,-403.5f,-3f);
 				goodsmanager.isxie14 = false;
 			}
@@ -2065,7 +2065,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie15==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_15"); 
+				shoesprite.SetSprite("shoe_15"); 
 				shoesprite.transform.position = new Vector3(-106.3f,-418.2f,-3f);
 				goodsmanager.isxie15 = false;
 			}
@@ -2073,7 +2073,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie16==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_16"); 
+				shoesprite.SetSprite("shoe_16"); 
 				shoesprite.transform.position = new Vector3(-105.9f,-411f,-3f);
 				goodsmanager.isxie16 = false;
 			}
@@ -2081,7 +2081,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie17==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_17"); 
+				shoesprite.SetSprite("shoe_17"); 
 				shoesprite.transform.position = new Vector3(-103.6f,-416.1f,-3f);
 				goodsmanager.isxie17 = false;
 			}
@@ -2089,7 +2089,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie18==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_18"); 
+				shoesprite.SetSprite("shoe_18"); 
 				shoesprite.transform.position = new Vector3(-104.2f,-399.2f,-3f);
 				goodsmanager.isxie18 = false;
 			}
@@ -2097,7 +2097,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie19==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_19"); 
+				shoesprite.SetSprite("shoe_19"); 
 				shoesprite.transform.position = new Vector3(-104.7f,-404.2f,-3f);
 				goodsmanager.isxie19 = false;
 			}	
@@ -2105,7 +2105,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie20==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_20"); 
+				shoesprite.SetSprite("shoe_20"); 
 				shoesprite.transform.position = new Vector3(-103.1f,-404.3f,-3f);
 				goodsmanager.isxie20 = false;
 			}	
@@ -2113,7 +2113,7 @@ public class showmanager : MonoBehaviour {
 			if(goodsmanager.isxie21==true)
 			{
 				shoesprite.gameObject.SetActive(true);
-				shoesprite.GetComponent<tk2dSprite>().SetSprite("shoe_21"); 
+				shoesprite.SetSprite("shoe_21"); 
 				shoesprite.transform.position = new Vector3(-105.5f,-400.9f,-3f);
 				goodsmanager.isxie21 = false;
 			}	

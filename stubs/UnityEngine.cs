@@ -26,7 +26,6 @@ namespace UnityEngine
 	{
 		public GameObject gameObject { get; internal set; }
 		public Transform transform => gameObject.transform;
-		public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 	}
 
 	// World position; a child keeps its offset from its parent, so it moves with it.
